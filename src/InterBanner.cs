@@ -31,4 +31,10 @@ public class InterBanner : MonoBehaviour
             interstitial.Show();
         }
     }
+
+    private void OnDestroy()
+    {
+        bannerView.Destroy();
+        interstitial.Destroy();
+    }
 }

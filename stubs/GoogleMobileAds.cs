@@ -1,6 +1,5 @@
 // Stand-in for the Google Mobile Ads plugin: the members InterBanner calls.
 using System;
-using System.Collections.Generic;
 
 namespace GoogleMobileAds.Api;
 
@@ -8,25 +7,21 @@ public enum AdSize { SmartBanner }
 
 public enum AdPosition { Bottom }
 
-public record AdRequest(List<string> TestDevices)
+public class AdRequest
 {
     public class Builder
     {
-        private readonly List<string> testDevices = [];
+        public Builder AddTestDevice(string deviceId) => this;
 
-        public Builder AddTestDevice(string deviceId)
-        {
-            testDevices.Add(deviceId);
-            return this;
-        }
-
-        public AdRequest Build() => new(testDevices);
+        public AdRequest Build() => new();
     }
 }
 
 public class BannerView(string adUnitId, AdSize size, AdPosition position)
 {
     public void LoadAd(AdRequest request) => Console.WriteLine($"Banner {size} {adUnitId} at {position}");
+
+    public void Destroy() => Console.WriteLine("Banner destroyed");
 }
 
 public class InterstitialAd(string adUnitId)
@@ -36,6 +31,8 @@ public class InterstitialAd(string adUnitId)
     public void LoadAd(AdRequest request) => loaded = true;
 
     public bool IsLoaded() => loaded;
+
+    public void Destroy() => loaded = false;
 
     public void Show()
     {

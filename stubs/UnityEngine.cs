@@ -1,13 +1,15 @@
-// Stand-in for the Unity engine: MonoBehaviour, and the start, calling Start, then Update each frame.
+// Stand-in for the Unity engine: MonoBehaviour, and the start, calling Start, Update each frame, then OnDestroy.
 using System.Reflection;
 
 var script = new InterBanner();
-var flags = BindingFlags.Instance | BindingFlags.NonPublic;
-typeof(InterBanner).GetMethod("Start", flags).Invoke(script, null);
+void Send(string message) =>
+    typeof(InterBanner).GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(script, null);
+Send("Start");
 for (int frame = 0; frame < 3; frame++)
 {
-    typeof(InterBanner).GetMethod("Update", flags).Invoke(script, null);
+    Send("Update");
 }
+Send("OnDestroy");
 
 namespace UnityEngine
 {
