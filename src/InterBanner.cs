@@ -12,9 +12,8 @@ public class InterBanner : MonoBehaviour
         interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
 
         bannerView = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
-        AdRequest.Builder addRequest = new AdRequest.Builder();
         AdRequest request =
-            addRequest.AddTestDevice("SIMULATOR").AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+            new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
 
         // One request, carrying both test devices, serves the banner and the interstitial.
         bannerView.LoadAd(request);
